@@ -5,7 +5,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Text;
 
-using BSE.Windows.Forms;
 
 using Torvanor_GV300_Manage_Tool_CSharp.Properties;
 
@@ -15,6 +14,18 @@ namespace GV55
 {
     public partial class MainForm : Form
     {
+        // One slot per ID. Nothing fills them yet, so the save writes each empty slot's defaults.
+        private READDATA_GTIOB_ITEM[] READDATA_GTIOB_ITEM_LIST = new READDATA_GTIOB_ITEM[4];
+        private READDATA_GTGEO_ITEM[] READDATA_GTGEO_ITEM_LIST = new READDATA_GTGEO_ITEM[20];
+        private READDATA_GTFFC_ITEM[] READDATA_GTFFC_ITEM_LIST = new READDATA_GTFFC_ITEM[4];
+        private READDATA_GTCMD_ITME[] READDATA_GTCMD_ITME_LIST = new READDATA_GTCMD_ITME[32];
+        private READDATA_GTUDF_ITME[] READDATA_GTUDF_ITME_LIST = new READDATA_GTUDF_ITME[32];
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Writes every setting on the form into one XML file as a Commands root holding one
         /// Command element per command type. Attributes are positional format placeholders, so each

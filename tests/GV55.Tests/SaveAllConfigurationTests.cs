@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Torvanor_GV300_Manage_Tool_CSharp.Properties;
+using Xunit;
+
+// Windows Forms under Mono wants one form at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GV55.Tests
+{
+    public class SaveAllConfigurationTests
+    {
+        /// <summary>Reads a private field, such as a control the designer declares.</summary>
+        internal static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers each form that opens on top, in turn: an answer
+        /// returns false until its form is there. A form left unanswered is closed after 20 s.
+        /// </summary>
+        internal static void Answering(Action action, params Func<Form, bool>[] answers)
+        {
+            int next = 0, ticks = 0;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                    if (top == null || next == answers.Length) return;
+                    if (answers[next](top)) { next++; ticks = 0; }
+                    else if (++ticks > 400) top.Close();
+                };
+                timer.Start();
+                action();
+            }
+            Assert.Equal(answers.Length, next);
+        }
+
+        /// <summary>Types the path into the save dialog and presses Save, or presses Cancel for null.</summary>
+        internal static Func<Form, bool> SaveDialog(string path)
+        {
+            return form =>
+            {
+                if (form.Text != "Save As") return false;
+                if (path != null) form.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = path;
+                form.Controls.OfType<Button>().Single(b => b.Text == (path == null ? "Cancel" : "Save")).PerformClick();
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Shows the form, saves through the toolbar button into a new folder, closes the success
+        /// message and returns the file.
+        /// </summary>
+        internal static XDocument Save(MainForm form)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "all.gv55");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            form.Show();
+            Answering(() => Get<ToolStripButton>(form, "TSB_SaveAllConfiguration").PerformClick(), SaveDialog(path),
+                box => box is GVMessageBox && box.Text == Program.SOFTWARE_NAME && Close(box));
+            form.Close();
+            Assert.Equal(Path.GetDirectoryName(path), Settings.Default.LastSavePath);
+            return XDocument.Load(path);
+        }
+
+        internal static bool Close(Form form)
+        {
+            form.Close();
+            return true;
+        }
+
+        internal static XElement Command(XDocument file, string type)
+        {
+            return file.Root.Elements("Command").Single(c => (string)c.Attribute("Type") == type);
+        }
+
+        [Fact]
+        public void Start_ShowsThePasswordDialogThenTheMainWindow()
+        {
+            Program.strPassword = "earlier";
+            Answering(() => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null),
+                dialog => dialog is PasswordForm && Close(dialog),
+                main => main is MainForm && main.Visible && Close(main));
+            // Closing the dialog without OK keeps the earlier password.
+            Assert.Equal("earlier", Program.strPassword);
+        }
+
+        [Fact]
+        public void Password_OkStoresTheTypedTextAndTheSaveWritesItAtTheRoot()
+        {
+            using (PasswordForm passwordForm = new PasswordForm())
+            {
+                Answering(() => passwordForm.ShowDialog(), dialog =>
+                {
+                    Get<TextBox>(dialog, "TB_Password").Text = "s3cret";
+                    Get<Button>(dialog, "Btn_OK").PerformClick();
+                    return true;
+                });
+                Assert.Equal(DialogResult.OK, passwordForm.DialogResult);
+            }
+            Assert.Equal("s3cret", Program.strPassword);
+            using (MainForm form = new MainForm())
+            {
+                Assert.Equal("s3cret", (string)Save(form).Root.Attribute("Password"));
+            }
+        }
+
+        [Fact]
+        public void SaveAllConfiguration_WritesEverySettingOfTheForm()
+        {
+            XDocument file;
+            using (MainForm form = new MainForm())
+            {
+                Get<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text = "internet";
+                Get<NumericUpDown>(form, "NUD_MainServerPort_GB_GTSRI_BackendServerSetting").Value = 65535;
+                Get<CheckBox>(form, "CB_SACKEnable_GB_GTSRI_OtherSetting").Checked = true;
+                Get<ComboBox>(form, "CB_ReportMode_GB_GTSRI_BasicSetting").SelectedIndex = 2;
+                Get<CheckedListBox>(form, "CLB_DosReport_GB_GTOUT_OtherSettings").SetItemChecked(4, true);
+                Get<TextBox>(form, "TB_RMD_BlackLst_20").Text = "46001";
+                file = Save(form);
+            }
+            Assert.Equal(35, file.Root.Elements("Command").Count());
+            Assert.Equal("internet", (string)Command(file, "GTBSI").Attribute("APN"));
+            XElement gtsri = Command(file, "GTSRI");
+            Assert.Equal("65535", (string)gtsri.Attribute("MainServerPort"));
+            Assert.Equal("1", (string)gtsri.Attribute("SACKEnable"));
+            Assert.Equal("2", (string)gtsri.Attribute("ReportMode"));
+            Assert.Equal("10", (string)Command(file, "GTOUT").Attribute("DosReport"));
+            Assert.Equal("46001", (string)Command(file, "GTRMD").Attribute("BlackListCode20"));
+        }
+    }
+}
