@@ -66,6 +66,7 @@ namespace GV55.Tests
             Answering(() => Get<ToolStripButton>(form, "TSB_SaveAllConfiguration").PerformClick(), SaveDialog(path),
                 box => box is GVMessageBox && box.Text == Program.SOFTWARE_NAME && Close(box));
             form.Close();
+            Settings.Default.Reload();
             Assert.Equal(Path.GetDirectoryName(path), Settings.Default.LastSavePath);
             return XDocument.Load(path);
         }
@@ -134,6 +135,80 @@ namespace GV55.Tests
             Assert.Equal("2", (string)gtsri.Attribute("ReportMode"));
             Assert.Equal("10", (string)Command(file, "GTOUT").Attribute("DosReport"));
             Assert.Equal("46001", (string)Command(file, "GTRMD").Attribute("BlackListCode20"));
+        }
+
+        [Theory]
+        [InlineData(14, 0, 1, "F", null, "2")]
+        [InlineData(15, 0, 2, "11", null, "3")]
+        [InlineData(2, 1, 0, "2", "0000010000000000", "0")]
+        [InlineData(2, 0, 0, "2", "AT+GTVER", "0")]
+        public void Save_WritesMasksAndMappedIndexes(int subCommand, int maskChoice, int buzzerOutput,
+            string subCommandWritten, string atCommandWritten, string buzzerOutputWritten)
+        {
+            XDocument file;
+            using (MainForm form = new MainForm())
+            {
+                CheckedListBox composition = Get<CheckedListBox>(form, "CLB_ReportCompositionMask_GB_GTCFG_MaskSetting");
+                composition.SetItemChecked(0, true);
+                composition.SetItemChecked(2, true);
+                Get<ComboBox>(form, "CB_GSMReport_GB_GTCFG_MaskSetting").SelectedIndex = 2;
+                Get<CheckedListBox>(form, "CLB_GSMReport_GB_GTCFG_MaskSetting").SetItemChecked(0, true);
+                Get<ComboBox>(form, "CB_Sign_GB_GTTMA_BasicSetting").SelectedIndex = 1;
+                Get<ComboBox>(form, "CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = subCommand;
+                Get<ComboBox>(form, "CB_MaskChoice_BaseChoice").SelectedIndex = maskChoice;
+                Get<CheckedListBox>(form, "CLB_Mask_GTRTO_MaskSettings").SetItemChecked(40, true);
+                Get<ComboBox>(form, "CB_SingleATcommand_GB_GTRTO_BasicSetting").Text = "AT+GTVER";
+                Get<ComboBox>(form, "COB_OutputID_GTBZA").SelectedIndex = buzzerOutput;
+                file = Save(form);
+            }
+            XElement gtcfg = Command(file, "GTCFG");
+            Assert.Equal("5", (string)gtcfg.Attribute("ReportCompositionMask"));
+            Assert.Equal("8001", (string)gtcfg.Attribute("GSMReport"));
+            Assert.Equal("-", (string)Command(file, "GTTMA").Attribute("Sign"));
+            XElement gtrto = Command(file, "GTRTO");
+            Assert.Equal(subCommandWritten, (string)gtrto.Attribute("SubCommand"));
+            Assert.Equal(atCommandWritten, (string)gtrto.Attribute("SingleATCommand"));
+            Assert.Equal(buzzerOutputWritten, (string)Command(file, "GTBZA").Attribute("OutputID"));
+        }
+
+        [Fact]
+        public void Save_WritesFilledSlotsAndTheDefaultsOfEmptyOnes()
+        {
+            XDocument file;
+            using (MainForm form = new MainForm())
+            {
+                Get<READDATA_GTGEO_ITEM[]>(form, "READDATA_GTGEO_ITEM_LIST")[3] =
+                    new READDATA_GTGEO_ITEM { GEOID = 3, Latitude = 22.12345678, Radius = 200, OutputStatus = true };
+                file = Save(form);
+            }
+            XElement gtgeo = Command(file, "GTGEO");
+            Assert.Equal("22.123457", (string)gtgeo.Attribute("Latitude3"));
+            Assert.Equal("200", (string)gtgeo.Attribute("Radius3"));
+            Assert.Equal("1", (string)gtgeo.Attribute("OutputStatus3"));
+            Assert.Equal("50", (string)gtgeo.Attribute("Radius19"));
+            Assert.Equal("19", (string)gtgeo.Attribute("GEOID19"));
+            Assert.Equal("1", (string)Command(file, "GTUDF").Attribute("DebounceTime31"));
+            XElement gtffc = Command(file, "GTFFC");
+            Assert.Equal(new[] { "30", "500", "500", "300" }, new[] { "FRIIGNReportInterval3", "FRIReportDistance3", "FRIReportMileage3", "FRIIGFReportInterval3" }
+                .Select(name => (string)gtffc.Attribute(name)));
+        }
+
+        [Fact]
+        public void Cancel_WritesNothingAndKeepsTheRememberedFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Settings.Default.LastSavePath = folder;
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                // The dialog opens in the remembered folder; no message box follows Cancel.
+                Answering(() => Get<ToolStripButton>(form, "TSB_SaveAllConfiguration").PerformClick(),
+                    dialog => dialog.Controls.Cast<Control>().Any(c => c.Text == Path.GetFileName(folder)) && SaveDialog(null)(dialog));
+                Assert.Equal(new[] { form }, Application.OpenForms.Cast<Form>());
+            }
+            Assert.Empty(Directory.GetFileSystemEntries(folder));
+            Assert.Equal(folder, Settings.Default.LastSavePath);
         }
     }
 }
