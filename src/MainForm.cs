@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
+using System.Security;
 using System.Text;
 
 
@@ -25,6 +26,27 @@ namespace GV55
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Formats the values of the saved attributes: text is escaped, so a quote, ampersand or
+        /// angle bracket typed into a field stays inside its attribute. Other values keep their
+        /// usual format.
+        /// </summary>
+        private sealed class XmlAttributeFormatter : IFormatProvider, ICustomFormatter
+        {
+            public object GetFormat(Type formatType)
+            {
+                return formatType == typeof(ICustomFormatter) ? this : null;
+            }
+
+            public string Format(string format, object arg, IFormatProvider formatProvider)
+            {
+                string text = arg as string;
+                return text == null ? null : SecurityElement.Escape(text);
+            }
+        }
+
+        private static readonly XmlAttributeFormatter XmlAttributes = new XmlAttributeFormatter();
 
         /// <summary>
         /// Writes every setting on the form into one XML file as a Commands root holding one
@@ -57,26 +79,27 @@ namespace GV55
             {
                 // With append set to false, an existing file at the chosen path is overwritten.
                 // Encoding.UTF8 matches the encoding named in the XML declaration written next.
-                StreamWriter sw = new StreamWriter(saveFileDialog.FileName, false, Encoding.UTF8);
+                // The using declaration closes the file even when writing throws.
+                using StreamWriter sw = new StreamWriter(saveFileDialog.FileName, false, Encoding.UTF8);
 
                 // The declaration must be the first line and the root element must open before any
                 // Command element.
                 sw.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
                 // The root carries the password and version details held in Program's static
                 // fields at the time of saving.
-                sw.WriteLine(String.Format("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" McuVersion=\"{8}\" HardwareVersion=\"{9}\">",
+                sw.WriteLine(String.Format(XmlAttributes, "<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" McuVersion=\"{8}\" HardwareVersion=\"{9}\">",
                     Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.FIRMWARE_SubVersion, Program.Device_SubVersion,
                     Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
 
                 /* Basic Setting */
-                sw.WriteLine(String.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>",
                                                                     TB_APN_GB_GTBSI_GPRSSetting.Text,
                                                                     TB_APNUserName_GB_GTBSI_GPRSSetting.Text,
                                                                     TB_APNPassword_GB_GTBSI_GPRSSetting.Text));
 
                 // Check boxes are written as 1 or 0, and combo boxes as their selected index.
                 // Reordering combo items therefore changes the saved value.
-                sw.WriteLine(String.Format("<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferMode=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\" BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\" SACKEnable=\"{8}\" ProtocolFormat=\"{9}\"  SMSACKEnable=\"{10}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferMode=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\" BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\" SACKEnable=\"{8}\" ProtocolFormat=\"{9}\"  SMSACKEnable=\"{10}\"/>",
                                                                      CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex,
                                                                      CB_BufferMode_GB_GTSRI_OtherSetting.SelectedIndex,
                                                                      TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text,
@@ -89,7 +112,7 @@ namespace GV55
                                                                      CB_ProtocolFormat_GB_GTSRI_OtherSetting.SelectedIndex,
                                                                      CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Checked ? 1 : 0));
 
-                sw.WriteLine(String.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferMode=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\" ProtocolFormat=\"{12}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferMode=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\" ProtocolFormat=\"{12}\"/>",
                                                                     TB_APN_GB_GTQSS_GPRSSetting.Text,
                                                                     TB_APNUserName_GB_GTQSS_GPRSSetting.Text,
                                                                     TB_APNPassword_GB_GTQSS_GPRSSetting.Text,
@@ -177,7 +200,7 @@ namespace GV55
 
                 int GSMReport_Value = tempValue;
 
-                sw.WriteLine(String.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" ReportCompositionMask=\"{4}\" PowerSavingEnable=\"{5}\" EventInfoMask=\"{6}\" EventMask=\"{7}\" LEDOn=\"{8}\" InfoReportEnable=\"{9}\" InfoReportInterval=\"{10}\" LocationByCall=\"{11}\" BackupBatteryChargeMode=\"{12}\" AgpsMode=\"{13}\" GSMReport=\"{14}\" GPSLostTime=\"{15}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" ReportCompositionMask=\"{4}\" PowerSavingEnable=\"{5}\" EventInfoMask=\"{6}\" EventMask=\"{7}\" LEDOn=\"{8}\" InfoReportEnable=\"{9}\" InfoReportInterval=\"{10}\" LocationByCall=\"{11}\" BackupBatteryChargeMode=\"{12}\" AgpsMode=\"{13}\" GSMReport=\"{14}\" GPSLostTime=\"{15}\"/>",
                     TB_NewPassword_GB_GTCFG_OtherSetting.Text, TB_DeviceName_GB_GTCFG_OtherSetting.Text, CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0,
                     NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, report1_Value.ToString("X"), CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex,
                     eventInfo_Value.ToString("X"), event_Value.ToString("X"), CB_LEDOn_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked ? 1 : 0,
@@ -241,11 +264,11 @@ namespace GV55
                 sw.WriteLine(string.Format("<Command Type=\"GTIOB\" {0} />", value));
 
                 /* Timezone */
-                sw.WriteLine(String.Format("<Command Type=\"GTTMA\" Sign=\"{0}\" HourOffset=\"{1}\" MinuteOffset=\"{2}\" DaylightSaving=\"{3}\" UTCTime=\"{4}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTTMA\" Sign=\"{0}\" HourOffset=\"{1}\" MinuteOffset=\"{2}\" DaylightSaving=\"{3}\" UTCTime=\"{4}\"/>",
                     CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex == 0 ? "+" : "-", NUD_HourOffset_GB_GTTMA_BasicSetting.Value, NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value, CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked ? 1 : 0, TB_UTCTime_GB_GTTMA_BasicSetting.Text));
 
                 /* Fixed Report Interval */
-                sw.WriteLine(String.Format("<Command Type=\"GTFRI\" Mode=\"{0}\" DiscardNoFix=\"{1}\" PeriodEnable=\"{2}\" StartTime=\"{3}\" EndTime=\"{4}\" SendInterval=\"{5}\" Distance=\"{6}\" Mileage=\"{7}\" CornerReport=\"{8}\" IGFReportInterval=\"{9}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTFRI\" Mode=\"{0}\" DiscardNoFix=\"{1}\" PeriodEnable=\"{2}\" StartTime=\"{3}\" EndTime=\"{4}\" SendInterval=\"{5}\" Distance=\"{6}\" Mileage=\"{7}\" CornerReport=\"{8}\" IGFReportInterval=\"{9}\"/>",
                     CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex, CB_DiscardNoFix_GB_GTFRI_OtherSetting.Checked ? 1 : 0, CB_PeriodEnable_GB_GTFRI_OtherSetting.Checked ? 1 : 0,
                     TB_StartTime_GB_GTFRI_BasicSetting.Text, TB_EndTime_GB_GTFRI_BasicSetting.Text, NUD_SendInterval_GB_GTFRI_BasicSetting.Value, NUD_Distance_GB_GTFRI_MileageSetting.Value,
                     NUD_Mileage_GB_GTFRI_MileageSetting.Value, NUD_CornerReport_GB_GTFRI_OtherSetting.Value, NUD_IGFReportInterval_GB_GTFRI_OtherSetting.Value));
@@ -280,7 +303,7 @@ namespace GV55
                     CB_Mode_GB_GTSPD_BasicSetting.SelectedIndex, NUD_MinSpeed_GB_GTSPD_BasicSetting.Value, NUD_MaxSpeed_GB_GTSPD_BasicSetting.Value, NUD_Duration_GB_GTSPD_BasicSetting.Value, NUD_SendInterval_GB_GTSPD_BasicSetting.Value, CB_OutputID_GB_GTSPD_OutputSetting.SelectedIndex, CB_OutputStatus_GB_GTSPD_OutputSetting.Checked ? 1 : 0, NUD_Duration_GB_GTSPD_OutputSetting.Value, NUD_ToggleTimes_GB_GTSPD_OutputSetting.Value));
 
                 /* SOS Button Alarm Report */
-                sw.WriteLine(String.Format("<Command Type=\"GTSOS\" Mode=\"{0}\" DigitalInputID=\"{1}\" SOSNumber=\"{2}\" OutputID=\"{3}\" OutputStatus=\"{4}\" Duration=\"{5}\" ToggleTimes=\"{6}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTSOS\" Mode=\"{0}\" DigitalInputID=\"{1}\" SOSNumber=\"{2}\" OutputID=\"{3}\" OutputStatus=\"{4}\" Duration=\"{5}\" ToggleTimes=\"{6}\"/>",
                     CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem.ToString(), TB_SOSNumber_GB_GTSOS_BasicSetting.Text, CB_OutputID_GB_GTSOS_OutputSetting.SelectedIndex, CB_OutputStatus_GB_GTSOS_OutputSetting.Checked ? 1 : 0, NUD_Duration_GB_GTSOS_OutputSetting.Value, NUD_ToggleTimes_GB_GTSOS_OutputSetting.Value));
 
                 /* Remote Operate Terminal*/
@@ -326,11 +349,11 @@ namespace GV55
                 }
                 else
                 {
-                    sw.WriteLine(String.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleATCommand=\"{1}\" />", GTRTO_SubCommandType.ToString("X"), CB_SingleATcommand_GB_GTRTO_BasicSetting.Text));
+                    sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleATCommand=\"{1}\" />", GTRTO_SubCommandType.ToString("X"), CB_SingleATcommand_GB_GTRTO_BasicSetting.Text));
                 }
 
                 /*SIM PIN*/
-                sw.WriteLine(String.Format("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" />",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" />",
                          CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked ? 1 : 0, TB_PIN_GB_GTPIN_BasicSetting.Text));
 
                 /* Outside Working Hours Report*/
@@ -343,18 +366,18 @@ namespace GV55
                         tempValue |= 1 << i;
                 }
 
-                sw.WriteLine(String.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\" DigitalInputID=\"{6}\" OutputID=\"{7}\" OutputStatus=\"{8}\" Duration=\"{9}\" ToggleTimes=\"{10}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\" DigitalInputID=\"{6}\" OutputID=\"{7}\" OutputStatus=\"{8}\" Duration=\"{9}\" ToggleTimes=\"{10}\"/>",
                     CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex, tempValue.ToString("X"), TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text, TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text,
                     TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text, TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text, CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem.ToString(), CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex,
                     CB_OutputStatus_GB_GTOWH_IOSetting.Checked ? 1 : 0, NUD_Duration_GB_GTOWH_IOSetting.Value, NUD_ToggleTimes_GB_GTOWH_IOSetting.Value));
 
                 /* Event Watchdog Report*/
-                sw.WriteLine(String.Format("<Command Type=\"GTDOG\" Mode=\"{0}\" IgnitionFrequency=\"{1}\" Interval=\"{2}\" Time=\"{3}\" ReportBeforeReboot=\"{4}\" InputID=\"{5}\" GSMInterval=\"{6}\" PDPInterval=\"{7}\"/>",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTDOG\" Mode=\"{0}\" IgnitionFrequency=\"{1}\" Interval=\"{2}\" Time=\"{3}\" ReportBeforeReboot=\"{4}\" InputID=\"{5}\" GSMInterval=\"{6}\" PDPInterval=\"{7}\"/>",
                     CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex, NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value, NUD_Interval_GB_GTDOG_BasicSetting.Value, TB_Time_GB_GTDOG_BasicSetting.Text,
                     CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked ? 1 : 0, CB_InputID_GB_GTDOG_OtherSetting.SelectedItem.ToString(), NUD_GSMInterval_GB_GTDOG_OtherSetting.Value, NUD_PDPInterval_GB_GTDOG_OtherSetting.Value));
 
                 /* Hour Meter Count Report*/
-                sw.WriteLine(String.Format("<Command Type=\"GTHMC\" HourMeterEnable=\"{0}\" InitialHourMeterCount=\"{1}\" />",
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTHMC\" HourMeterEnable=\"{0}\" InitialHourMeterCount=\"{1}\" />",
                     CB_HourMeterEnable_GB_GTHMC_BasicSetting.Checked ? 1 : 0, TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text));
 
                 /* Harsh Behavior Monitoring Report*/
@@ -381,7 +404,7 @@ namespace GV55
                     if (CLB_CallFilter_GB_GTWLT_MainSetting.GetItemChecked(i))
                         tempValue |= 1 << i;
                 }
-                sw.WriteLine(String.Format("<Command Type=\"GTWLT\" CallFilter=\"{0}\" StartIndex=\"{1}\" EndIndex=\"{2}\"  PhoneNumberList1=\"{3}\" PhoneNumberList2=\"{4}\" PhoneNumberList3=\"{5}\" PhoneNumberList4=\"{6}\"  " +
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTWLT\" CallFilter=\"{0}\" StartIndex=\"{1}\" EndIndex=\"{2}\"  PhoneNumberList1=\"{3}\" PhoneNumberList2=\"{4}\" PhoneNumberList3=\"{5}\" PhoneNumberList4=\"{6}\"  " +
                     "PhoneNumberList5=\"{7}\" PhoneNumberList6=\"{8}\" PhoneNumberList7=\"{9}\" PhoneNumberList8=\"{10}\" PhoneNumberList9=\"{11}\" PhoneNumberList10=\"{12}\"/>",
                     tempValue.ToString("X"), NUD_StartIndex_GB_GTWLT_MainSetting.Value, NUD_EndIndex_GB_GTWLT_MainSetting.Value,
                     TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber2_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber3_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber4_GB_GTHMC_PhoneNumberListSetting.Text,
@@ -544,7 +567,7 @@ namespace GV55
 
                 // Placeholder numbers run 0–142 in one long string. Adding a list entry shifts
                 // every later index and its argument position.
-                sw.WriteLine(String.Format("<Command Type=\"GTRMD\" Mode=\"{0}\" HomeStartIndex=\"{1}\" HomeEndIndex=\"{2}\" HomeListCode1=\"{3}\" HomeListCode2=\"{4}\" HomeListCode3=\"{5}\" HomeListCode4=\"{6}\" HomeListCode5=\"{7}\" HomeListCode6=\"{8}\" HomeListCode7=\"{9}\" HomeListCode8=\"{10}\" HomeListCode9=\"{11}\" HomeListCode10=\"{12}\" " +
+                sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTRMD\" Mode=\"{0}\" HomeStartIndex=\"{1}\" HomeEndIndex=\"{2}\" HomeListCode1=\"{3}\" HomeListCode2=\"{4}\" HomeListCode3=\"{5}\" HomeListCode4=\"{6}\" HomeListCode5=\"{7}\" HomeListCode6=\"{8}\" HomeListCode7=\"{9}\" HomeListCode8=\"{10}\" HomeListCode9=\"{11}\" HomeListCode10=\"{12}\" " +
                     "RoamStartIndex=\"{13}\" RoamEndIndex=\"{14}\" RoamListCode1=\"{15}\" RoamListCode2=\"{16}\" RoamListCode3=\"{17}\" RoamListCode4=\"{18}\" RoamListCode5=\"{19}\" RoamListCode6=\"{20}\" RoamListCode7=\"{21}\" RoamListCode8=\"{22}\" RoamListCode9=\"{23}\" RoamListCode10=\"{24}\" RoamListCode11=\"{25}\" RoamListCode12=\"{26}\" RoamListCode13=\"{27}\" RoamListCode14=\"{28}\" RoamListCode15=\"{29}\" RoamListCode16=\"{30}\" RoamListCode17=\"{31}\" RoamListCode18=\"{32}\" RoamListCode19=\"{33}\" RoamListCode20=\"{34}\" RoamListCode21=\"{35}\" RoamListCode22=\"{36}\" RoamListCode23=\"{37}\" RoamListCode24=\"{38}\" RoamListCode25=\"{39}\" RoamListCode26=\"{40}\" RoamListCode27=\"{41}\" RoamListCode28=\"{42}\" RoamListCode29=\"{43}\" RoamListCode30=\"{44}\" RoamListCode31=\"{45}\" RoamListCode32=\"{46}\" RoamListCode33=\"{47}\" RoamListCode34=\"{48}\" RoamListCode35=\"{49}\" RoamListCode36=\"{50}\" RoamListCode37=\"{51}\" RoamListCode38=\"{52}\" RoamListCode39=\"{53}\" RoamListCode40=\"{54}\" RoamListCode41=\"{55}\" RoamListCode42=\"{56}\" RoamListCode43=\"{57}\" RoamListCode44=\"{58}\" RoamListCode45=\"{59}\" RoamListCode46=\"{60}\" RoamListCode47=\"{61}\" RoamListCode48=\"{62}\" RoamListCode49=\"{63}\" RoamListCode50=\"{64}\" RoamListCode51=\"{65}\" RoamListCode52=\"{66}\" RoamListCode53=\"{67}\" RoamListCode54=\"{68}\" RoamListCode55=\"{69}\" RoamListCode56=\"{70}\" RoamListCode57=\"{71}\" RoamListCode58=\"{72}\" RoamListCode59=\"{73}\" RoamListCode60=\"{74}\" RoamListCode61=\"{75}\" RoamListCode62=\"{76}\" RoamListCode63=\"{77}\" RoamListCode64=\"{78}\" RoamListCode65=\"{79}\" RoamListCode66=\"{80}\" RoamListCode67=\"{81}\" RoamListCode68=\"{82}\" RoamListCode69=\"{83}\" RoamListCode70=\"{84}\" RoamListCode71=\"{85}\" RoamListCode72=\"{86}\" RoamListCode73=\"{87}\" RoamListCode74=\"{88}\" RoamListCode75=\"{89}\" RoamListCode76=\"{90}\" RoamListCode77=\"{91}\" RoamListCode78=\"{92}\" RoamListCode79=\"{93}\" RoamListCode80=\"{94}\" RoamListCode81=\"{95}\" RoamListCode82=\"{96}\" RoamListCode83=\"{97}\" RoamListCode84=\"{98}\" RoamListCode85=\"{99}\" RoamListCode86=\"{100}\" RoamListCode87=\"{101}\" RoamListCode88=\"{102}\" RoamListCode89=\"{103}\" RoamListCode90=\"{104}\" RoamListCode91=\"{105}\" RoamListCode92=\"{106}\" RoamListCode93=\"{107}\" RoamListCode94=\"{108}\" RoamListCode95=\"{109}\" RoamListCode96=\"{110}\" RoamListCode97=\"{111}\" RoamListCode98=\"{112}\" RoamListCode99=\"{113}\" RoamListCode100=\"{114}\" " +
                     "BlackStartIndex=\"{115}\" BlackEndIndex=\"{116}\" BlackListCode1=\"{117}\" BlackListCode2=\"{118}\" BlackListCode3=\"{119}\" BlackListCode4=\"{120}\" BlackListCode5=\"{121}\" BlackListCode6=\"{122}\" BlackListCode7=\"{123}\" BlackListCode8=\"{124}\" BlackListCode9=\"{125}\" BlackListCode10=\"{126}\" BlackListCode11=\"{127}\" BlackListCode12=\"{128}\" BlackListCode13=\"{129}\" BlackListCode14=\"{130}\" BlackListCode15=\"{131}\" BlackListCode16=\"{132}\" BlackListCode17=\"{133}\" BlackListCode18=\"{134}\" BlackListCode19=\"{135}\" BlackListCode20=\"{136}\" " +
                     "KnRoamEventMask=\"{137}\" UnKRoamEventMask=\"{138}\" OutputID=\"{139}\" OutputStatus=\"{140}\" DurationOutput=\"{141}\" ToggleTimes=\"{142}\"/>",
@@ -601,7 +624,7 @@ namespace GV55
                         // The argument order differs from the other loops: {1} is the slot index
                         // (used both as suffix and StoreCmdId) and {0} is the mode. An empty slot
                         // writes mode 0 and an empty command string.
-                        tempValue1.AppendFormat(" Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", _GTCMD_ITME.Mode, i, _GTCMD_ITME.cmdstring);
+                        tempValue1.AppendFormat(XmlAttributes, " Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", _GTCMD_ITME.Mode, i, _GTCMD_ITME.cmdstring);
                     }
                     else
                         tempValue1.AppendFormat(" Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", 0, i, "");

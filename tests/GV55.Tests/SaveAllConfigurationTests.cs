@@ -125,6 +125,8 @@ namespace GV55.Tests
                 Get<ComboBox>(form, "CB_ReportMode_GB_GTSRI_BasicSetting").SelectedIndex = 2;
                 Get<CheckedListBox>(form, "CLB_DosReport_GB_GTOUT_OtherSettings").SetItemChecked(4, true);
                 Get<TextBox>(form, "TB_RMD_BlackLst_20").Text = "46001";
+                // Typed quotes, ampersands and angle brackets stay inside their attribute.
+                Get<TextBox>(form, "TB_DeviceName_GB_GTCFG_OtherSetting").Text = "Van \"7\" & <B>";
                 file = Save(form);
             }
             Assert.Equal(35, file.Root.Elements("Command").Count());
@@ -135,6 +137,7 @@ namespace GV55.Tests
             Assert.Equal("2", (string)gtsri.Attribute("ReportMode"));
             Assert.Equal("10", (string)Command(file, "GTOUT").Attribute("DosReport"));
             Assert.Equal("46001", (string)Command(file, "GTRMD").Attribute("BlackListCode20"));
+            Assert.Equal("Van \"7\" & <B>", (string)Command(file, "GTCFG").Attribute("DeviceName"));
         }
 
         [Theory]
@@ -179,6 +182,7 @@ namespace GV55.Tests
             {
                 Get<READDATA_GTGEO_ITEM[]>(form, "READDATA_GTGEO_ITEM_LIST")[3] =
                     new READDATA_GTGEO_ITEM { GEOID = 3, Latitude = 22.12345678, Radius = 200, OutputStatus = true };
+                Get<READDATA_GTCMD_ITME[]>(form, "READDATA_GTCMD_ITME_LIST")[5] = new READDATA_GTCMD_ITME { Mode = 1, cmdstring = "AT+GTOUT=\"<&>\"" };
                 file = Save(form);
             }
             XElement gtgeo = Command(file, "GTGEO");
@@ -188,6 +192,7 @@ namespace GV55.Tests
             Assert.Equal("50", (string)gtgeo.Attribute("Radius19"));
             Assert.Equal("19", (string)gtgeo.Attribute("GEOID19"));
             Assert.Equal("1", (string)Command(file, "GTUDF").Attribute("DebounceTime31"));
+            Assert.Equal("AT+GTOUT=\"<&>\"", (string)Command(file, "GTCMD").Attribute("CommandString5"));
             XElement gtffc = Command(file, "GTFFC");
             Assert.Equal(new[] { "30", "500", "500", "300" }, new[] { "FRIIGNReportInterval3", "FRIReportDistance3", "FRIReportMileage3", "FRIIGFReportInterval3" }
                 .Select(name => (string)gtffc.Attribute(name)));
