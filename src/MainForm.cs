@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
-using System.IO.Ports;
 using System.Security;
 using System.Text;
 
@@ -133,7 +131,6 @@ namespace GV55
                 int tempValue = 0;
 
                 /*Mask set*/
-                tempValue = 0;
                 // Bit i of the mask is set when item i is checked, so the item order in the list
                 // is the bit layout. For example, items 0 and 2 checked give 5, and items 0–4
                 // checked give 0x1F, written "1F". The value is written as upper-case hex with no
@@ -166,7 +163,6 @@ namespace GV55
                 }
                 int event_Value = tempValue;
 
-                tempValue = 0;
                 int jammingReport_Value = 0;
                 // The jamming selection fills the top two bits (14 and 15) of the GSMReport value,
                 // while the checked list below fills the low bits. The two are ORed together. For
@@ -509,7 +505,6 @@ namespace GV55
                     CB_Mode_GB_GTPDS_MainSettings.SelectedIndex, tempValue.ToString("X")));
 
                 /* Buzzer*/
-                tempValue = 0;
                 // Output combo index 1 is written as 2 and index 2 as 3. Any other index,
                 // including none selected, is written as 0.
                 if (COB_OutputID_GTBZA.SelectedIndex == 1)
