@@ -141,7 +141,7 @@ namespace GV55
                     if (CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
                         tempValue |= 1 << i;
                 }
-                int report1_Value = tempValue;
+                int reportComposition_Value = tempValue;
 
                 tempValue = 0;
                 // Same bit-per-item rule as the report composition mask.
@@ -198,7 +198,7 @@ namespace GV55
 
                 sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" ReportCompositionMask=\"{4}\" PowerSavingEnable=\"{5}\" EventInfoMask=\"{6}\" EventMask=\"{7}\" LEDOn=\"{8}\" InfoReportEnable=\"{9}\" InfoReportInterval=\"{10}\" LocationByCall=\"{11}\" BackupBatteryChargeMode=\"{12}\" AgpsMode=\"{13}\" GSMReport=\"{14}\" GPSLostTime=\"{15}\"/>",
                     TB_NewPassword_GB_GTCFG_OtherSetting.Text, TB_DeviceName_GB_GTCFG_OtherSetting.Text, CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0,
-                    NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, report1_Value.ToString("X"), CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex,
+                    NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, reportComposition_Value.ToString("X"), CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex,
                     eventInfo_Value.ToString("X"), event_Value.ToString("X"), CB_LEDOn_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked ? 1 : 0,
                     NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_CB_GTCFG_OtherFunctionSettings.SelectedIndex, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex,
                     CB_AgpsMode_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, (GSMReport_Value | jammingReport_Value).ToString("X"), NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings.Value));
@@ -312,7 +312,7 @@ namespace GV55
                     GTRTO_SubCommandType = 15;
                 if (CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex == 15)
                     GTRTO_SubCommandType = 17;
-                long Value = 0;
+                long GTRTO_Mask = 0;
                 // Only sub-command index 2 carries a parameter. When the mask choice is 1 the
                 // parameter is the mask built from the checked list; otherwise it is the free text
                 // from the AT command box.
@@ -330,18 +330,18 @@ namespace GV55
                             // The cast to long is needed because the list can hold more than 31
                             // items. An int shift uses only the low five bits of the count, so 1
                             // << 32 would come back as 1 and set the wrong bit.
-                            Value |= (long)1 << i;
+                            GTRTO_Mask |= (long)1 << i;
                         }
                     }
-                    string tem = Value.ToString("X");
+                    string GTRTO_MaskHex = GTRTO_Mask.ToString("X");
                     // Left-pads the hex mask to exactly 16 digits. For example, items 0–4 checked
                     // give 0x1F, written as "000000000000001F". A value that already has 16 digits
                     // is left unchanged.
-                    for (int i = tem.Length; i < 16; i++)
+                    for (int i = GTRTO_MaskHex.Length; i < 16; i++)
                     {
-                        tem = "0" + tem;
+                        GTRTO_MaskHex = "0" + GTRTO_MaskHex;
                     }
-                    sw.WriteLine(String.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleATCommand=\"{1}\" />", GTRTO_SubCommandType.ToString("X"), tem));
+                    sw.WriteLine(String.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleATCommand=\"{1}\" />", GTRTO_SubCommandType.ToString("X"), GTRTO_MaskHex));
                 }
                 else
                 {
@@ -609,7 +609,7 @@ namespace GV55
                 sw.WriteLine(String.Format("<Command Type=\"GTFFC\" {0}/>", tempFuelValue));
 
                 /* Command Store */
-                StringBuilder tempValue1 = new StringBuilder();
+                StringBuilder tempCommandValue = new StringBuilder();
                 READDATA_GTCMD_ITME _GTCMD_ITME;
                 for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
                 {
@@ -619,15 +619,15 @@ namespace GV55
                         // The argument order differs from the other loops: {1} is the slot index
                         // (used both as suffix and StoreCmdId) and {0} is the mode. An empty slot
                         // writes mode 0 and an empty command string.
-                        tempValue1.AppendFormat(XmlAttributes, " Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", _GTCMD_ITME.Mode, i, _GTCMD_ITME.cmdstring);
+                        tempCommandValue.AppendFormat(XmlAttributes, " Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", _GTCMD_ITME.Mode, i, _GTCMD_ITME.cmdstring);
                     }
                     else
-                        tempValue1.AppendFormat(" Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", 0, i, "");
+                        tempCommandValue.AppendFormat(" Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ", 0, i, "");
                 }
 
-                sw.WriteLine(String.Format("<Command Type=\"GTCMD\" {0}/>", tempValue1.ToString()));
+                sw.WriteLine(String.Format("<Command Type=\"GTCMD\" {0}/>", tempCommandValue));
 
-                StringBuilder tempValue2 = new StringBuilder();
+                StringBuilder tempUDFValue = new StringBuilder();
                 READDATA_GTUDF_ITME _GTUDF_ITME;
                 for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
                 {
@@ -637,18 +637,18 @@ namespace GV55
                         // GroupId is always the slot index, never a stored field. Masks are
                         // written as hex, and an empty slot defaults to debounce 1 with all other
                         // values 0.
-                        tempValue2.AppendFormat(" Mode{0}=\"{1}\" GroupId{0}=\"{2}\" InputIdMask{0}=\"{3}\" DebounceTime{0}=\"{4}\"  InzizoMask{0}=\"{5}\" OutzizoMask{0}=\"{6}\" " +
+                        tempUDFValue.AppendFormat(" Mode{0}=\"{1}\" GroupId{0}=\"{2}\" InputIdMask{0}=\"{3}\" DebounceTime{0}=\"{4}\"  InzizoMask{0}=\"{5}\" OutzizoMask{0}=\"{6}\" " +
                             "StocmdIdMask{0}=\"{7}\" Stocmdack{0}=\"{8}\" ",
                             i, _GTUDF_ITME.Mode, i, _GTUDF_ITME.InputIdMask.ToString("X"), _GTUDF_ITME.Debouncetime, _GTUDF_ITME.InzizoMask.ToString("X"), _GTUDF_ITME.OutzizoMask.ToString("X"), _GTUDF_ITME.StocmdIdMask.ToString("X"), _GTUDF_ITME.Stocmdack);
                     }
 
                     else
-                        tempValue2.AppendFormat(" Mode{0}=\"{1}\" GroupId{0}=\"{2}\" InputIdMask{0}=\"{3}\" DebounceTime{0}=\"{4}\"  InzizoMask{0}=\"{5}\" OutzizoMask{0}=\"{6}\" " +
+                        tempUDFValue.AppendFormat(" Mode{0}=\"{1}\" GroupId{0}=\"{2}\" InputIdMask{0}=\"{3}\" DebounceTime{0}=\"{4}\"  InzizoMask{0}=\"{5}\" OutzizoMask{0}=\"{6}\" " +
                             "StocmdIdMask{0}=\"{7}\" Stocmdack{0}=\"{8}\" ",
                            i, 0, i, 0, 1, 0, 0, 0, 0);
                 }
 
-                sw.WriteLine(String.Format("<Command Type=\"GTUDF\" {0}/>", tempValue2.ToString()));
+                sw.WriteLine(String.Format("<Command Type=\"GTUDF\" {0}/>", tempUDFValue));
 
                 // The root must be closed last, after every Command element, or the file is not
                 // well-formed XML.
