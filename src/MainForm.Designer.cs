@@ -87,7 +87,7 @@ namespace GV55
             this.CB_LEDOn_GB_GTCFG_BooleanSetting = AddCheckBox(p, "LEDOn");
             this.CB_InfoReportEnable_GB_GTCFG_OtherSetting = AddCheckBox(p, "InfoReportEnable");
             this.NUD_InfoReportInterval_GB_GTCFG_OtherSetting = AddNumber(p, "InfoReportInterval");
-            this.CB_LocationByCall_CB_GTCFG_OtherFunctionSettings = AddComboBox(p, "LocationByCall", "0", "1", "2", "3");
+            this.CB_LocationByCall_GB_GTCFG_OtherFunctionSettings = AddComboBox(p, "LocationByCall", "0", "1", "2", "3");
             this.CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting = AddComboBox(p, "BackupBatteryChargeMode", "0", "1");
             this.CB_AgpsMode_GB_GTCFG_BooleanSetting = AddCheckBox(p, "AgpsMode");
             this.NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings = AddNumber(p, "GPSLostTime");
@@ -232,16 +232,16 @@ namespace GV55
             this.CLB_CallFilter_GB_GTWLT_MainSetting = AddCheckedList(p, "CallFilter", 16);
             this.NUD_StartIndex_GB_GTWLT_MainSetting = AddNumber(p, "StartIndex");
             this.NUD_EndIndex_GB_GTWLT_MainSetting = AddNumber(p, "EndIndex");
-            this.TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList1");
-            this.TB_PhoneNumber2_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList2");
-            this.TB_PhoneNumber3_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList3");
-            this.TB_PhoneNumber4_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList4");
-            this.TB_PhoneNumber5_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList5");
-            this.TB_PhoneNumber6_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList6");
-            this.TB_PhoneNumber7_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList7");
-            this.TB_PhoneNumber8_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList8");
-            this.TB_PhoneNumber9_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList9");
-            this.TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList10");
+            this.TB_PhoneNumber1_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList1");
+            this.TB_PhoneNumber2_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList2");
+            this.TB_PhoneNumber3_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList3");
+            this.TB_PhoneNumber4_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList4");
+            this.TB_PhoneNumber5_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList5");
+            this.TB_PhoneNumber6_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList6");
+            this.TB_PhoneNumber7_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList7");
+            this.TB_PhoneNumber8_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList8");
+            this.TB_PhoneNumber9_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList9");
+            this.TB_PhoneNumber10_GB_GTWLT_PhoneNumberListSetting = AddTextBox(p, "PhoneNumberList10");
 
             p = AddPage("GTHRM");
             this.CLB_ACKMask_GB_GTHRM_MaskSettings = AddCheckedList(p, "ACKMask", 16);
@@ -325,11 +325,11 @@ namespace GV55
             this.NUM_LongStop_GTSSR = AddNumber(p, "LongStop");
 
             p = AddPage("GTGPJ");
-            this.CB_Mode_GB_GTGPJ_BasicSting = AddComboBox(p, "Mode", "0", "1", "2", "3");
-            this.NUD_CW_GB_STGPJ_BasicSetting = AddNumber(p, "CWThreshold");
+            this.CB_Mode_GB_GTGPJ_BasicSetting = AddComboBox(p, "Mode", "0", "1", "2", "3");
+            this.NUD_CW_GB_GTGPJ_BasicSetting = AddNumber(p, "CWThreshold");
             this.NUD_BB_GB_GTGPJ_BasicSetting = AddNumber(p, "BBThreshold");
             this.CB_OutputID_GB_GTGPJ_OutputSetting = AddComboBox(p, "OutputID", "0", "1", "2", "3");
-            this.NUD_OutputStatus_GB_OutputSetting = AddCheckBox(p, "OutputStatus");
+            this.CB_OutputStatus_GB_GTGPJ_OutputSetting = AddCheckBox(p, "OutputStatus");
             this.NUD_Duration_GB_GTGPJ_OutputSetting = AddNumber(p, "Duration");
             this.NUD_ToggleTimes_GB_GTGPJ_OutputSetting = AddNumber(p, "ToggleTimes");
 
@@ -581,7 +581,7 @@ namespace GV55
         private CheckedListBox CLB_ReportCompositionMask_GB_GTCFG_MaskSetting, CLB_EventInfoMask_GB_GTCFG_MaskSetting,
             CLB_EventMask_GB_GTCFG_MaskSetting, CLB_GSMReport_GB_GTCFG_MaskSetting;
         private ComboBox CB_GSMReport_GB_GTCFG_MaskSetting, CB_PowerSavingEnable_GB_GTCFG_BooleanSetting,
-            CB_LocationByCall_CB_GTCFG_OtherFunctionSettings, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting;
+            CB_LocationByCall_GB_GTCFG_OtherFunctionSettings, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting;
         private TextBox TB_NewPassword_GB_GTCFG_OtherSetting, TB_DeviceName_GB_GTCFG_OtherSetting;
         private CheckBox CB_ODOEnable_GB_GTCFG_OdographSetting, CB_LEDOn_GB_GTCFG_BooleanSetting, CB_InfoReportEnable_GB_GTCFG_OtherSetting,
             CB_AgpsMode_GB_GTCFG_BooleanSetting;
@@ -647,11 +647,11 @@ namespace GV55
         private CheckBox CB_OutputStatus_GB_GTJDC_OutputSettings;
         private CheckedListBox CLB_CallFilter_GB_GTWLT_MainSetting;
         private NumericUpDown NUD_StartIndex_GB_GTWLT_MainSetting, NUD_EndIndex_GB_GTWLT_MainSetting;
-        private TextBox TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting, TB_PhoneNumber2_GB_GTHMC_PhoneNumberListSetting,
-            TB_PhoneNumber3_GB_GTHMC_PhoneNumberListSetting, TB_PhoneNumber4_GB_GTHMC_PhoneNumberListSetting,
-            TB_PhoneNumber5_GB_GTHMC_PhoneNumberListSetting, TB_PhoneNumber6_GB_GTHMC_PhoneNumberListSetting,
-            TB_PhoneNumber7_GB_GTHMC_PhoneNumberListSetting, TB_PhoneNumber8_GB_GTHMC_PhoneNumberListSetting,
-            TB_PhoneNumber9_GB_GTHMC_PhoneNumberListSetting, TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting;
+        private TextBox TB_PhoneNumber1_GB_GTWLT_PhoneNumberListSetting, TB_PhoneNumber2_GB_GTWLT_PhoneNumberListSetting,
+            TB_PhoneNumber3_GB_GTWLT_PhoneNumberListSetting, TB_PhoneNumber4_GB_GTWLT_PhoneNumberListSetting,
+            TB_PhoneNumber5_GB_GTWLT_PhoneNumberListSetting, TB_PhoneNumber6_GB_GTWLT_PhoneNumberListSetting,
+            TB_PhoneNumber7_GB_GTWLT_PhoneNumberListSetting, TB_PhoneNumber8_GB_GTWLT_PhoneNumberListSetting,
+            TB_PhoneNumber9_GB_GTWLT_PhoneNumberListSetting, TB_PhoneNumber10_GB_GTWLT_PhoneNumberListSetting;
         private CheckedListBox CLB_ACKMask_GB_GTHRM_MaskSettings, CLB_ResponseMask_GB_GTHRM_MaskSettings, CLB_EventMask_GB_GTHRM_MaskSettings,
             CLB_InformationMask_GB_GTHRM_MaskSettings, CLB_HBDMask_GB_GTHRM_MaskSettings, CLB_CRDMask_GB_GTHRM_MaskSettings;
         private CheckBox CB_TowEnable_GB_GTTOW_BasicSetting, CB_TowOutputStatus_GB_GTTOW_OutputSetting;
@@ -679,10 +679,10 @@ namespace GV55
         private ComboBox CB_Mode_GB_GTSSR_MainSetting;
         private NumericUpDown NUD_TimeToStop_GB_GTSSR_MainSettings, NUD_TimeToStart_GB_GTSSR_MainSettings, NUD_StartSpeed_GB_GTSSR_MainSettings,
             NUM_LongStop_GTSSR;
-        private ComboBox CB_Mode_GB_GTGPJ_BasicSting, CB_OutputID_GB_GTGPJ_OutputSetting;
-        private NumericUpDown NUD_CW_GB_STGPJ_BasicSetting, NUD_BB_GB_GTGPJ_BasicSetting, NUD_Duration_GB_GTGPJ_OutputSetting,
+        private ComboBox CB_Mode_GB_GTGPJ_BasicSetting, CB_OutputID_GB_GTGPJ_OutputSetting;
+        private NumericUpDown NUD_CW_GB_GTGPJ_BasicSetting, NUD_BB_GB_GTGPJ_BasicSetting, NUD_Duration_GB_GTGPJ_OutputSetting,
             NUD_ToggleTimes_GB_GTGPJ_OutputSetting;
-        private CheckBox NUD_OutputStatus_GB_OutputSetting;
+        private CheckBox CB_OutputStatus_GB_GTGPJ_OutputSetting;
         private ComboBox CB_Mode_GB_GTJBS_MainSetting, CB_NeedJudgeMotionSensor_GB_GTJBS_OtherSetting;
         private NumericUpDown NUD_SirenupTimer_GB_GTJBS_MainSetting, NUD_SirendownTimer_GB_GTJBS_MainSetting,
             NUD_SirenAlarmDuration_GB_GTJBS_MainSetting, NUD_PreparingAlarmTimer_GB_GTJBS_MainSetting, NUD_CutfuelTimer_GB_GTJBS_MainSetting,

@@ -200,7 +200,7 @@ namespace GV55
                     TB_NewPassword_GB_GTCFG_OtherSetting.Text, TB_DeviceName_GB_GTCFG_OtherSetting.Text, CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0,
                     NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, reportComposition_Value.ToString("X"), CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex,
                     eventInfo_Value.ToString("X"), event_Value.ToString("X"), CB_LEDOn_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked ? 1 : 0,
-                    NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_CB_GTCFG_OtherFunctionSettings.SelectedIndex, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex,
+                    NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_GB_GTCFG_OtherFunctionSettings.SelectedIndex, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex,
                     CB_AgpsMode_GB_GTCFG_BooleanSetting.Checked ? 1 : 0, (GSMReport_Value | jammingReport_Value).ToString("X"), NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings.Value));
 
                 /* Out Configure */
@@ -403,9 +403,9 @@ namespace GV55
                 sw.WriteLine(String.Format(XmlAttributes, "<Command Type=\"GTWLT\" CallFilter=\"{0}\" StartIndex=\"{1}\" EndIndex=\"{2}\"  PhoneNumberList1=\"{3}\" PhoneNumberList2=\"{4}\" PhoneNumberList3=\"{5}\" PhoneNumberList4=\"{6}\"  " +
                     "PhoneNumberList5=\"{7}\" PhoneNumberList6=\"{8}\" PhoneNumberList7=\"{9}\" PhoneNumberList8=\"{10}\" PhoneNumberList9=\"{11}\" PhoneNumberList10=\"{12}\"/>",
                     tempValue.ToString("X"), NUD_StartIndex_GB_GTWLT_MainSetting.Value, NUD_EndIndex_GB_GTWLT_MainSetting.Value,
-                    TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber2_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber3_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber4_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber5_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber6_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber7_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber8_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber9_GB_GTHMC_PhoneNumberListSetting.Text, TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting.Text));
+                    TB_PhoneNumber1_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber2_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber3_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber4_GB_GTWLT_PhoneNumberListSetting.Text,
+                    TB_PhoneNumber5_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber6_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber7_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber8_GB_GTWLT_PhoneNumberListSetting.Text,
+                    TB_PhoneNumber9_GB_GTWLT_PhoneNumberListSetting.Text, TB_PhoneNumber10_GB_GTWLT_PhoneNumberListSetting.Text));
 
                 /* Report Mask*/
                 int ACK_Value = 0, ACK_loc = 0;
@@ -534,7 +534,7 @@ namespace GV55
                    CB_Mode_GB_GTSSR_MainSetting.SelectedIndex, NUD_TimeToStop_GB_GTSSR_MainSettings.Value, NUD_TimeToStart_GB_GTSSR_MainSettings.Value, NUD_StartSpeed_GB_GTSSR_MainSettings.Value, NUM_LongStop_GTSSR.Value));
 
                 sw.WriteLine(String.Format("<Command Type=\"GTGPJ\" Mode=\"{0}\" CWThreshold=\"{1}\" BBThreshold=\"{2}\" OutputID=\"{3}\" OutputStatus=\"{4}\" Duration=\"{5}\" ToggleTimes=\"{6}\" />",
-                    CB_Mode_GB_GTGPJ_BasicSting.SelectedIndex, NUD_CW_GB_STGPJ_BasicSetting.Value, NUD_BB_GB_GTGPJ_BasicSetting.Value, CB_OutputID_GB_GTGPJ_OutputSetting.SelectedIndex, NUD_OutputStatus_GB_OutputSetting.Checked ? 1 : 0, NUD_Duration_GB_GTGPJ_OutputSetting.Value, NUD_ToggleTimes_GB_GTGPJ_OutputSetting.Value));
+                    CB_Mode_GB_GTGPJ_BasicSetting.SelectedIndex, NUD_CW_GB_GTGPJ_BasicSetting.Value, NUD_BB_GB_GTGPJ_BasicSetting.Value, CB_OutputID_GB_GTGPJ_OutputSetting.SelectedIndex, CB_OutputStatus_GB_GTGPJ_OutputSetting.Checked ? 1 : 0, NUD_Duration_GB_GTGPJ_OutputSetting.Value, NUD_ToggleTimes_GB_GTGPJ_OutputSetting.Value));
 
                 /* Jamming Behavior Detection */
                 sw.WriteLine(String.Format("<Command Type=\"GTJBS\" Mode=\"{0}\" SirenUpTimer=\"{1}\" SirenDownTimer=\"{2}\" SirenAlarmDuration=\"{3}\" PreparingAlarmTimer=\"{4}\" CutFuelTimer=\"{5}\"  NeedJudgeMotionSensor=\"{6}\" SpeedLimit=\"{7}\" GPSFixFailTimer=\"{8}\" Output1InitState=\"{9}\" />",
